@@ -1,0 +1,7 @@
+/// <summary>
+/// Nodes that report a whole-number distance to one another.
+/// </summary>
+public interface IGraphNode
+{
+	int GetDistance(IGraphNode other);
+}

@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// Serializable so the mode can be saved on components.
+/// </summary>
+[Serializable]
+public enum LightShaftsShadowmapMode 
+{
+	Dynamic = 0,
+	Static = 1
+}
