@@ -14,8 +14,8 @@ public class XMainMenuScript : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	
-		// Reads 0 when no coins have been saved.
-		XMainCoins = PlayerPrefs.GetInt ("XCoins");
+		// Reads the total that pickups and the prize wheel save; 0 when no coins have been saved.
+		XMainCoins = PlayerPrefs.GetInt ("XPlayersCoins");
 		XMainCoinsCounter.GetComponent<Text>().text= XMainCoins.ToString();
 	}
 	
