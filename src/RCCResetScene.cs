@@ -6,6 +6,7 @@ public class RCCResetScene : MonoBehaviour {
 		// GetKeyUp is true only on the frame R is released.
 		if (Input.GetKeyUp(KeyCode.R))
 		{
+			SceneManager.LoadScene(SceneManager.GetActiveScene().name);
 		}
 	}
 }
