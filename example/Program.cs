@@ -134,7 +134,10 @@ public static class Program {
 
 	static string Say (object seen) => seen?.ToString() is string text && text != "" ? text : "none";
 
-	static GameObject Field (XRaceControl race, string name) => (GameObject)typeof(XRaceControl).GetField(name).GetValue(race);
+	/// <summary>
+	/// The object wired into XRaceControl's field of that name.
+	/// </summary>
+	public static GameObject Field (XRaceControl race, string name) => (GameObject)typeof(XRaceControl).GetField(name).GetValue(race);
 
 	/// <summary>
 	/// The names of the fields matching pattern whose object is live and shown.

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -37,7 +36,7 @@ namespace UnityEngine
 			copy.SetActive(source.activeSelf);
 			copy.transform.position = position;
 			foreach (Component component in source.components.Where(c => !(c is Transform)))
-				copy.Attach(component.CloneFor(copy));
+				copy.Attach(component.Clone());
 			return copy;
 		}
 
@@ -109,7 +108,7 @@ namespace UnityEngine
 			return found;
 		}
 
-		internal virtual Component CloneFor(GameObject owner) => (Component)MemberwiseClone();
+		internal virtual Component Clone() => (Component)MemberwiseClone();
 	}
 
 	public class Behaviour : Component
@@ -131,8 +130,8 @@ namespace UnityEngine
 				EngineHost.coroutines.Add((this, routine));
 		}
 
-		internal override Component CloneFor(GameObject owner) {
-			MonoBehaviour copy = (MonoBehaviour)base.CloneFor(owner);
+		internal override Component Clone() {
+			MonoBehaviour copy = (MonoBehaviour)base.Clone();
 			copy.started = false;
 			return copy;
 		}

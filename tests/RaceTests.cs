@@ -17,17 +17,15 @@ public class RaceTests : SceneTest {
 		return race;
 	}
 
-	static GameObject Field (XRaceControl race, string name) => (GameObject)typeof(XRaceControl).GetField(name).GetValue(race);
-
 	[Fact]
 	public void RaceSetUpKeepsTheChosenBuggyAndDriverAndWiresTheCar () {
 		XRaceControl race = StartRace(3, 5, 2);
 
 		for (int b = 1; b <= 7; b++)
-			Assert.Equal(b == 3, (bool)Field(race, "XPlayerBuggy" + b));
+			Assert.Equal(b == 3, (bool)Program.Field(race, "XPlayerBuggy" + b));
 		Assert.True(race.XPlayerBuggy3.activeSelf);
 		for (int g = 1; g <= 17; g++)
-			Assert.Equal(g == 5, (bool)Field(race, "XB3G" + g));
+			Assert.Equal(g == 5, (bool)Program.Field(race, "XB3G" + g));
 		Assert.True(race.XB3G5.activeSelf);
 		Assert.Same(race.XEveningSky, RenderSettings.skybox);
 		Assert.Equal(new[] { false, true, false }, new[] { race.XDayLights, race.XEveningLights, race.XNightLights }.Select(l => l.activeSelf));
@@ -50,7 +48,7 @@ public class RaceTests : SceneTest {
 		race = StartRace(3, 18, 1);
 		Assert.False(race.XPlayerBuggy1);
 		for (int g = 1; g <= 17; g++)
-			Assert.False(Field(race, "XB3G" + g).activeSelf);
+			Assert.False(Program.Field(race, "XB3G" + g).activeSelf);
 	}
 
 	[Fact]
@@ -113,7 +111,7 @@ public class RaceTests : SceneTest {
 		Assert.False(gas.pressing);
 	}
 
-	static string Shown (string textObject) => GameObject.Find(textObject).GetComponent<Text>().text;
+	static string TextOf (string textObject) => GameObject.Find(textObject).GetComponent<Text>().text;
 
 	[Fact]
 	public void CheckpointsShowPositionAndLapsAndTheSecondLapEndsTheRace () {
@@ -124,11 +122,11 @@ public class RaceTests : SceneTest {
 
 		checkpoints[0].gameObject.SendMessage("OnTriggerEnter", rival);
 		checkpoints[0].gameObject.SendMessage("OnTriggerEnter", player);
-		Assert.Equal("Position 2/6", Shown("XPositionText"));
+		Assert.Equal("Position 2/6", TextOf("XPositionText"));
 		Assert.True(checkpoints[1].GetComponent<XWaypointControl>().XActive);
 		checkpoints[1].gameObject.SendMessage("OnTriggerEnter", player);
 		checkpoints[2].gameObject.SendMessage("OnTriggerEnter", player);
-		Assert.Equal("LAPS 2/2", Shown("XLapsText"));
+		Assert.Equal("LAPS 2/2", TextOf("XLapsText"));
 		Assert.False(race.XRaceResultsPanel.activeSelf);
 
 		foreach (Transform checkpoint in checkpoints)
@@ -146,7 +144,7 @@ public class RaceTests : SceneTest {
 		first.SendMessage("OnTriggerEnter", Program.Racer("XPlayerCollider"));
 		first.SendMessage("OnTriggerEnter", Program.Racer("XEnemy5"));
 		Assert.Equal(1, first.GetComponent<XWaypointControl>().XTempPos);
-		Assert.Equal("Position 1/6", Shown("XPositionText"));
+		Assert.Equal("Position 1/6", TextOf("XPositionText"));
 	}
 
 	[Fact]
