@@ -15,8 +15,6 @@ public class MenuTests : SceneTest {
 		return menu;
 	}
 
-	static GameObject[] Cars (int count) => Enumerable.Range(1, count).Select(i => new GameObject("XCar" + i)).ToArray();
-
 	[Fact]
 	public void MainMenuShowsTheCoinsThatPickupsAndPrizesSave () {
 		PlayerPrefs.SetInt("XPlayersCoins", 7);
@@ -52,9 +50,9 @@ public class MenuTests : SceneTest {
 	[Fact]
 	public void CarSelectorShowsOneCarStaysWithinOneToTwelveAndGoes () {
 		XSelectCarControll selector = new GameObject("XSelector").AddComponent<XSelectCarControll>();
-		GameObject[] cars = Cars(15);
-		for (int i = 0; i < 15; i++)
-			typeof(XSelectCarControll).GetField("XCar" + (i + 1)).SetValue(selector, cars[i]);
+		GameObject[] cars = Enumerable.Range(1, 15).Select(i => new GameObject("XCar" + i)).ToArray();
+		foreach (GameObject car in cars)
+			typeof(XSelectCarControll).GetField(car.name).SetValue(selector, car);
 		selector.XBeforeChoosingItems = new GameObject("XBeforeChoosingItems");
 		selector.XLoading = new GameObject("XLoading");
 		selector.XLoading.SetActive(false);
