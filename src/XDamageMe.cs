@@ -43,9 +43,9 @@ public class XDamageMe : MonoBehaviour {
 				XFire = GameObject.Find ("XSmallFire");
 				XPlayer = GameObject.FindGameObjectWithTag ("Player");
 
-				// The fire copy is made only when XFireEffect is already assigned; otherwise no
+				// The fire copy is made only when an XSmallFire object is found; otherwise no
 				// fire is spawned.
-				if (XFireEffect) {
+				if (XFire) {
 					XFireEffect = Instantiate (XFire, new Vector3 (XPlayer.transform.position.x, XPlayer.transform.position.y, XPlayer.transform.position.z), Quaternion.identity) as GameObject;
 
 					XFireEffect.transform.parent = XPlayer.transform;
@@ -81,7 +81,7 @@ public class XDamageMe : MonoBehaviour {
 				XSmallBoom = GameObject.Find ("XSmallBoom");
 				XFire = GameObject.Find("XSmallFire");
 
-				if (XFireEffect) {
+				if (XFire) {
 					XFireEffect = Instantiate(XFire,transform.position, Quaternion.identity) as GameObject;
 
 					XFireEffect.transform.parent = transform;
@@ -89,16 +89,18 @@ public class XDamageMe : MonoBehaviour {
 				}
 					
 				XIsDead = !XIsDead;
-				// The HP bar is hidden when the countdown begins.
-				XMyHpBar.SetActive(false);
+				// The HP bar, if any, is hidden when the countdown begins.
+				if (XMyHpBar) {
+					XMyHpBar.SetActive(false);
+				}
 				GetComponent<Rigidbody>().isKinematic = true;
 			}
 			XDestroyTimer = XDestroyTimer - Time.deltaTime;
 			if (XDestroyTimer < 1.0f) {
 				if (!XExploded) {
 					XExploded = true;
-					// The explosion is spawned only if XExplosion already holds a reference.
-					if (XExplosion) {
+					// The explosion is spawned only if an XSmallBoom object was found.
+					if (XSmallBoom) {
 						XExplosion = Instantiate(XSmallBoom,transform.position, Quaternion.identity) as GameObject;
 					}
 				}
@@ -171,8 +173,9 @@ public class XDamageMe : MonoBehaviour {
 				// Decoration hits cost half the impact speed.
 				XHitPoints = XHitPoints - collision.relativeVelocity.magnitude/2.0f;
 				
-				// Unlike the other branches, this one assumes XMyHpBar is set.
-				XMyHpBar.GetComponent<Slider>().value = XHitPoints;
+				if (XMyHpBar) {
+					XMyHpBar.GetComponent<Slider>().value = XHitPoints;
+				}
 
 				
 				if (XHitPoints < 0) 	{

@@ -31,7 +31,7 @@ public class XGateScript : MonoBehaviour {
 		Debug.Log (other.tag);
 		// Only objects tagged XBall score.
 		if (other.tag == "XBall") {
-			Instantiate(XExplosion,XBall.transform.position, Quaternion.identity);
+			Instantiate(XExplosion,other.transform.position, Quaternion.identity);
 			// The scored ball is deactivated, not destroyed.
 			other.gameObject.SetActive(false);
 

@@ -362,7 +362,7 @@ public class XRaceControl : MonoBehaviour {
 		XRaceResultsPanel.SetActive(true);
 		// XRaceResultsText must carry a UI Text component. The "\n" splits the message across two
 		// lines.
-		XRaceResultsText.GetComponent<Text>().text = "RACE OVER! YOU \nFINISHED " + XPos + "st!";
+		XRaceResultsText.GetComponent<Text>().text = "RACE OVER! YOU \nFINISHED " + XPos + (XPos == 1 ? "st" : XPos == 2 ? "nd" : XPos == 3 ? "rd" : "th") + "!";
 		
 	}//XShowResultsPanel()...
 	

@@ -54,8 +54,7 @@ public class XSelectCarControll : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Hides the cars first so exactly one model is visible afterwards. Only XCar1 to XCar12 are
-	/// hidden here, so a value of 13 to 15 set elsewhere leaves that car visible.
+	/// Hides the cars first so exactly one model is visible afterwards.
 	/// </summary>
 	public void XUpdateCarSelector() {
 		XCar1.SetActive (false);
@@ -70,6 +69,9 @@ public class XSelectCarControll : MonoBehaviour {
 		XCar10.SetActive (false);
 		XCar11.SetActive (false);
 		XCar12.SetActive (false);
+		XCar13.SetActive (false);
+		XCar14.SetActive (false);
+		XCar15.SetActive (false);
 
 		switch (XSelectedCar) {
 		case 1: XCar1.SetActive (true); break;

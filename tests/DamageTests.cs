@@ -55,7 +55,6 @@ public class DamageTests : SceneTest {
 	[Fact]
 	public void ObjectBelowZeroBurnsForFiveSecondsUnlessItIsADecoration () {
 		XDamageMe target = Target("Untagged", 10);
-		target.XExplosion = GameObject.Find("XSmallBoom");
 		XDamageMe decoration = Target("XDecoration", 10);
 		GameObject rival = new GameObject("XRival") { tag = "Enemy" };
 
@@ -73,6 +72,17 @@ public class DamageTests : SceneTest {
 		Assert.False(target);
 		Assert.True(decoration);
 		Assert.Equal(0, decoration.XDestroyTimer);
+	}
+
+	[Fact]
+	public void ObjectWithoutAnHpBarTakesDecorationHitsAndStillBurnsOut () {
+		XDamageMe target = Target("Untagged", 5);
+		target.XMyHpBar = null;
+
+		Hit(target, new GameObject("XRock") { tag = "XDecoration" }, 20);
+		Assert.Equal(-5, target.XHitPoints);
+		RunFrames(51);
+		Assert.False(target);
 	}
 
 	[Fact]

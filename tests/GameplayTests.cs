@@ -42,7 +42,11 @@ public class GameplayTests : SceneTest {
 		Assert.Equal("XBall", gates[0].XBall.tag);
 		Assert.NotSame(ball, gates[0].XBall);
 
+		// The other gate still holds the first ball; its explosion goes where the new ball scores.
+		GameObject.Find("XExplosion(Clone)").name = "XFirstExplosion";
+		gates[0].XBall.transform.position = new Vector3(0, 0, 9);
 		away.SendMessage("OnTriggerEnter", gates[0].XBall.GetComponent<Collider>());
+		Assert.Equal(new Vector3(0, 0, 9), GameObject.Find("XExplosion(Clone)").transform.position);
 		Assert.All(gates, gate => Assert.Equal((1, 1), (gate.XHomeScore, gate.XAwayScore)));
 		Assert.Equal("1 - 1", score.GetComponent<Text>().text);
 	}
