@@ -69,8 +69,8 @@ public class RCC_AIWaypointsContainer : MonoBehaviour
 		for (int i = 0; i < waypoints.Count; i++)
         {
             Gizmos.color = new Color(0, 1, 1, .3f);
-            Gizmos.DrawSphere(waypoints[i].transform.position, 2f);
-            Gizmos.DrawWireSphere(waypoints[i].transform.position, 20f);
+            Gizmos.DrawSphere(waypoints[i].position, 2f);
+            Gizmos.DrawWireSphere(waypoints[i].position, 20f);
 
 			if (i < waypoints.Count - 1 && waypoints[i] != null && waypoints[i + 1] != null && waypoints.Count > 0) {
 

@@ -46,7 +46,7 @@ public class XDamageMe : MonoBehaviour {
 				// The fire copy is made only when an XSmallFire object is found; otherwise no
 				// fire is spawned.
 				if (XFire) {
-					XFireEffect = Instantiate (XFire, new Vector3 (XPlayer.transform.position.x, XPlayer.transform.position.y, XPlayer.transform.position.z), Quaternion.identity) as GameObject;
+					XFireEffect = Instantiate (XFire, XPlayer.transform.position, Quaternion.identity) as GameObject;
 
 					XFireEffect.transform.parent = XPlayer.transform;
 				
@@ -68,7 +68,7 @@ public class XDamageMe : MonoBehaviour {
 			}
 			// Once the timer drops below zero the player object is destroyed.
 			if (XDestroyPlayerTimer < 0) {
-				Destroy (XPlayer.gameObject);
+				Destroy (XPlayer);
 			}
 		}
 
